@@ -26,16 +26,16 @@ namespace Agilent.B1500.MdmFileConversion.Common
         /// <returns>エラーメッセージ</returns>
         public string GetMessage()
         {
-            string Message = this.Message;
+            string message = this.Message;
             // Walks the whole inner-exception chain, not just one level, so deeply nested causes
             // still appear; the loop ends at the first null InnerException.
             for (Exception inner = InnerException; inner != null; inner = inner.InnerException)
             {
                 // Each cause goes on its own line after " ---> ", so an error with two inner
                 // errors yields three lines, outermost first.
-                Message += Environment.NewLine + " ---> " + inner.Message;
+                message += Environment.NewLine + " ---> " + inner.Message;
             }
-            return Message;
+            return message;
         }
     }
 }
